@@ -224,13 +224,14 @@ namespace PIC_USB_Control
 			string dateLine;
 			string timeLine;
 			// An empty toolbar text box means the date is shown. Otherwise the user's text is
-			// padded to 16 characters, one display line. The finished lines are not sent anywhere
-			// in this method.
+			// padded to 16 characters, one display line. Both lines go to the board's display.
 			if (this.textBox1.Text == "")
 				dateLine = "  " + months[DateTime.Now.Month - 1] + " " + day + ", " + year + "  ";
 			else
 				dateLine = this.textBox1.Text.PadRight(16);
 			timeLine = DateTime.Now.ToString("    HH:mm:ss   ");
+			commands.writeString(dateLine, 1);
+			commands.writeString(timeLine, 2);
 		}
 
 		private void UCSDTrayIcon_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -3003,7 +3004,13 @@ namespace PIC_USB_Control
 						default: break;
 					}
 					if (time != 0)
+					{
 						freq = 1 / time;
+						// The frequency box and its unit are what buttonCalc_Click reads in this mode.
+						string[] _freqTMR = freq_form(freq);
+						textTimerFreq.Text = _freqTMR[0];
+						labelFreqV.Text = _freqTMR[1];
+					}
 				}
 			}
 		}

@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -127,6 +129,39 @@ namespace PIC_USB_Control.Tests
 			form.Close();
 			Assert.Equal("Support program closed.", board.Lines[1]);
 			Assert.Equal("Please relaunch program.", board.Lines[2]);
+		}
+
+		[Fact]
+		public void DisplayShowsDateAndTimeOrTheToolbarText()
+		{
+			string date = "  " + DateTime.Now.ToString("MMM dd, yyyy", CultureInfo.InvariantCulture) + "  ";
+			Assert.True(WaitFor(() => board.Lines[1] == date));
+			Assert.Matches(new Regex("^    [0-2][0-9]:[0-5][0-9]:[0-5][0-9]   $"), board.Lines[2]);
+
+			((ToolStripTextBox)Item("textBox1")).Text = "Hello";
+			Assert.True(WaitFor(() => board.Lines[1] == "Hello           "));
+		}
+
+		[Fact]
+		public void PeriodModeGivesTheFrequencyModesPreload()
+		{
+			Menu("menuT0");
+			Get<ComboBox>("comboCalc").SelectedIndex = 0;
+			Enter("textTimerLowByte");
+			Assert.Equal(" ms", Get<Label>("labelPerV").Text);
+
+			Get<ComboBox>("comboCalc").SelectedIndex = 2;
+			Get<TextBox>("textTimerPer").Text = "25";
+			Enter("textTimerPer");
+			byte[] fromPeriod = board.Values[0x34];
+			Assert.Equal("25 ms", Get<TextBox>("textTimerPer").Text + Get<Label>("labelPerV").Text);
+
+			Get<ComboBox>("comboCalc").SelectedIndex = 1;
+			Get<TextBox>("textTimerFreq").Text = "40";
+			Enter("textTimerFreq");
+			Assert.Equal(new byte[] { 0x0B, 0xDC }, board.Values[0x34]);
+			Assert.Equal(board.Values[0x34], fromPeriod);
+			Assert.Equal("25 ms", Get<TextBox>("textTimerPer").Text + Get<Label>("labelPerV").Text);
 		}
 	}
 }
