@@ -71,11 +71,10 @@ namespace PIC_USB_Control
 			foreach (string element in args)
 			{
 				// Passing "min" or "minimize" on the command line starts the program hidden in the
-				// tray. This runs before the helper objects are created, but hiding does not use
-				// them.
+				// tray. The hide is posted, since the form is made visible after Load returns.
 				if ((element.ToString() == "minimize") || (element.ToString() == "min"))
 				{
-					HideWindowButton_Click(null, null);
+					BeginInvoke(new EventHandler(HideWindowButton_Click), null, null);
 				}
 			}
 			timer0 = new Timer0();
@@ -249,8 +248,10 @@ namespace PIC_USB_Control
 
 		private void HideWindowButton_Click(object sender, EventArgs e)
 		{
-			this.Hide(); //Hide the form
+			// The taskbar flag goes first: changing it recreates the window, and on Mono the new
+			// window would be shown even after a Hide.
 			this.ShowInTaskbar = false;
+			this.Hide(); //Hide the form
 			// Clearing the title keeps the hidden window from showing a caption.
 			// openMenuItem_Click does not restore it.
 			this.Text = null;
