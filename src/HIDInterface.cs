@@ -79,18 +79,18 @@ namespace PIC_USB_Control
 		byte[] query(byte command)
 		{
 			send(command);
-			byte[] report = new byte[stream == null ? 65 : device.GetMaxInputReportLength()];
-			if (stream == null) return report;
+			if (stream == null) return new byte[65];
+			byte[] report = new byte[device.GetMaxInputReportLength()];
 			try
 			{
 				stream.Read(report);
+				return report;
 			}
 			catch (Exception e) when (e is IOException || e is TimeoutException || e is ObjectDisposedException)
 			{
 				close();
-				Array.Clear(report, 0, report.Length);
+				return new byte[65];
 			}
-			return report;
 		}
 
 		public void sendRegister(byte command, byte value)

@@ -111,17 +111,16 @@ namespace PicBoardStub
 		public bool Apply(string setting, PicBoardList list)
 		{
 			string[] parts = setting.Trim().Split('=');
-			lock (this)
-			{
-				if (parts.Length == 2 && parts[0].StartsWith("AN"))
-					Analog[int.Parse(parts[0].Substring(2))] = int.Parse(parts[1]);
-				else if (parts.Length == 2 && parts[0].Length == 2 && parts[0][0] == 'R' && parts[0][1] >= 'A' && parts[0][1] <= 'E')
-					Pins[parts[0][1] - 'A'] = Convert.ToByte(parts[1], 16);
-				else if (parts[0] != "plug" && parts[0] != "unplug")
-					return false;
-			}
-			if (parts[0] == "plug") list.plug();
-			if (parts[0] == "unplug") list.unplug();
+			if (parts[0] == "plug")
+				list.plug();
+			else if (parts[0] == "unplug")
+				list.unplug();
+			else if (parts.Length == 2 && parts[0].StartsWith("AN"))
+				lock (this) Analog[int.Parse(parts[0].Substring(2))] = int.Parse(parts[1]);
+			else if (parts.Length == 2 && parts[0].Length == 2 && parts[0][0] == 'R' && parts[0][1] >= 'A' && parts[0][1] <= 'E')
+				lock (this) Pins[parts[0][1] - 'A'] = Convert.ToByte(parts[1], 16);
+			else
+				return false;
 			return true;
 		}
 
