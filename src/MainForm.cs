@@ -56,6 +56,9 @@ namespace PIC_USB_Control
 		{
 			Version osversion = Environment.OSVersion.Version;
 			InitializeComponent();
+			// Mono lays the toolbar text box out at its hosted box's width, which is still 0 when the
+			// strip is first laid out, so the designer's width of 100 is kept as a minimum.
+			textBox1.TextBox.MinimumSize = new Size(100, 0);
 			// The connect and disconnect events are subscribed before findDevice. If the device is
 			// found during that call, deviceConnectEvent still runs.
 			commands = new HIDInterface(VID, PID);
@@ -67,6 +70,9 @@ namespace PIC_USB_Control
 		//initiallize options
 		private void MainForm_Load(object sender, EventArgs e)
 		{
+			// Mono raises Load again each time a ShowInTaskbar change recreates the window, so the
+			// set-up and the start-up hide run only the first time.
+			if (timer0 != null) return;
 			string[] args = Environment.GetCommandLineArgs();
 			foreach (string element in args)
 			{

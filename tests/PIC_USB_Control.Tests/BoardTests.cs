@@ -138,6 +138,8 @@ namespace PIC_USB_Control.Tests
 			Assert.True(WaitFor(() => board.Lines[1] == date));
 			Assert.Matches(new Regex("^    [0-2][0-9]:[0-5][0-9]:[0-5][0-9]   $"), board.Lines[2]);
 
+			// The toolbar box is laid out at its designer width, so the user can type in it.
+			Assert.Equal(100, Item("textBox1").Bounds.Width);
 			((ToolStripTextBox)Item("textBox1")).Text = "Hello";
 			Assert.True(WaitFor(() => board.Lines[1] == "Hello           "));
 		}

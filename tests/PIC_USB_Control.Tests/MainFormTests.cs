@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -111,11 +112,19 @@ namespace PIC_USB_Control.Tests
 		}
 
 		[Fact]
-		public void MinimizingHidesTheWindowInTheTray()
+		public void MinimizingHidesTheWindowInTheTrayAndDoubleClickBringsItBack()
 		{
+			Menu("menuTrisB");
+			Bit(6).Checked = true;
 			form.WindowState = FormWindowState.Minimized;
 			Assert.True(WaitFor(() => !form.Visible));
 			Assert.False(form.ShowInTaskbar);
+
+			typeof(MainForm).GetMethod("UCSDTrayIcon_MouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(form, new object[] { null, null });
+			Assert.False(WaitFor(() => !form.Visible, 1000));
+			Assert.True(form.ShowInTaskbar);
+			Assert.Equal("OUT\nIN\nOUT\nOUT\nOUT\nOUT\nOUT\nOUT\n", Get<Label>("trisRB").Text);
 		}
 
 		[Fact]
