@@ -249,6 +249,9 @@ namespace PIC_USB_Control
 			this.Show();  //Show the form
 			this.WindowState = FormWindowState.Normal; //Show the form in it's restored state
 			this.ShowInTaskbar = true; //Show the form in the task bar
+			// Mono restacks the recreated child windows, and groupButtons would cover the side
+			// panels' left edge: put the panels back on top in the designer's order.
+			groupTimer.BringToFront(); groupADC.BringToFront(); groupCCP.BringToFront(); groupIOdir.BringToFront(); groupIOstat.BringToFront();
 			this.Activate(); // Activate the form (give it focus)
 		}
 
