@@ -249,6 +249,7 @@ namespace PIC_USB_Control
 			this.Show();  //Show the form
 			this.WindowState = FormWindowState.Normal; //Show the form in it's restored state
 			this.ShowInTaskbar = true; //Show the form in the task bar
+			this.Text = "PIC USB Control"; //Give back the title that the hide cleared
 			// Mono restacks the recreated child windows, and groupButtons would cover the side
 			// panels' left edge: put the panels back on top in the designer's order.
 			groupTimer.BringToFront(); groupADC.BringToFront(); groupCCP.BringToFront(); groupIOdir.BringToFront(); groupIOstat.BringToFront();
@@ -262,7 +263,7 @@ namespace PIC_USB_Control
 			this.ShowInTaskbar = false;
 			this.Hide(); //Hide the form
 			// Clearing the title keeps the hidden window from showing a caption.
-			// openMenuItem_Click does not restore it.
+			// openMenuItem_Click restores it.
 			this.Text = null;
 		}
 
@@ -278,10 +279,9 @@ namespace PIC_USB_Control
 			// register from the device, and that would overwrite any other page being edited.
 			PortTimer.Enabled = false;
 
-			// register is loaded from the stored copy of T0CON. The label reads 0x00 until the
-			// first bit change calls writeLabelRegister with the real value.
+			// register is loaded from the stored copy of T0CON, and the label shows it.
 			t = timer0.getText(); register = T0CON;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			
 			labelTimerHighByte.Text = "TMR0H";
 			labelTimerLowByte.Text = "TMR0L";
@@ -306,7 +306,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = false;
 
 			t = timer1.getText(); register = T1CON;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 
 			labelTimerHighByte.Text = "TMR1H";
 			labelTimerLowByte.Text = "TMR1L";
@@ -326,7 +326,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = false;
 
 			t = timer2.getText(); register = T2CON;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			labelTimerHighByte.Text = "";
 			labelTimerLowByte.Text = "PR2";
 			// Timer2 has only the 8-bit PR2, so the high byte is fixed at 0. setButton disables
@@ -348,7 +348,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = false;
 			
 			t = timer3.getText(); register = T3CON;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			labelTimerHighByte.Text = "TMR3H";
 			labelTimerLowByte.Text = "TMR3L";
 			textTimerHighByte.Text = Convert.ToString((TMR3 >> 8), nr_sys);
@@ -367,7 +367,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = false;
 			
 			t = ccp1.getText(); register = CCP1CON;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			labelCCPHighByte.Text = "CCPR1H";
 			labelCCPLowByte.Text = "CCPR1L";
 			textCCPLowByte.Text = Convert.ToString(CCPR1L, nr_sys);
@@ -388,7 +388,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = false;
 			
 			t = ccp2.getText(); register = CCP2CON;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			labelCCPHighByte.Text = "CCPR2H";
 			labelCCPLowByte.Text = "CCPR2L";
 			textCCPLowByte.Text = Convert.ToString(CCPR2L, nr_sys);
@@ -407,7 +407,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = false;
 			
 			t = adc0.getText(); register = ADCON0;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -421,7 +421,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = false;
 
 			t = adc1.getText(); register = ADCON1;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -435,7 +435,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = false;
 
 			t = adc2.getText(); register = ADCON2;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -449,7 +449,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = false;
 
 			t = intcon1.getText(); register = INTCON;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -461,7 +461,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = false;
 
 			t = intcon2.getText(); register = INTCON2;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -473,7 +473,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = false;
 
 			t = intcon3.getText(); register = INTCON3;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -496,7 +496,7 @@ namespace PIC_USB_Control
 			trisRE.Font = new Font(trisRE.Font, FontStyle.Regular);
 			
 			t = trisa.getText(); register = TRISA;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -517,7 +517,7 @@ namespace PIC_USB_Control
 			trisRE.Font = new Font(trisRE.Font, FontStyle.Regular);
 
 			t = trisb.getText(); register = TRISB;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -538,7 +538,7 @@ namespace PIC_USB_Control
 			trisRE.Font = new Font(trisRE.Font, FontStyle.Regular);
 
 			t = trisc.getText(); register = TRISC;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -559,7 +559,7 @@ namespace PIC_USB_Control
 			trisRE.Font = new Font(trisRE.Font, FontStyle.Regular);
 
 			t = trisd.getText(); register = TRISD;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -580,7 +580,7 @@ namespace PIC_USB_Control
 			trisRE.Font = new Font(trisRE.Font, FontStyle.Bold);
 
 			t = trise.getText(); register = TRISE;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -603,7 +603,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = true;
 
 			t = porta.getText(); register = PORTA;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -625,7 +625,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = true;
 
 			t = portb.getText(); register = PORTB;
-			labelRegister.Text = (t[0] + ": 0x" + "00");
+			labelRegister.Text = (t[0] + ": 0x" + register.ToString("X2"));
 			setButton(register);
 		}
 
@@ -647,7 +647,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = true;
 
 			t = portc.getText(); register = PORTC;
-			labelRegister.Text = t[0] + ": 0x" + "00";
+			labelRegister.Text = t[0] + ": 0x" + register.ToString("X2");
 			setButton(register);
 		}
 
@@ -669,7 +669,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = true;
 
 			t = portd.getText(); register = PORTD;
-			labelRegister.Text = t[0] + ": 0x" + "00";
+			labelRegister.Text = t[0] + ": 0x" + register.ToString("X2");
 			setButton(register);
 		}
 
@@ -691,7 +691,7 @@ namespace PIC_USB_Control
 			PortTimer.Enabled = true;
 
 			t = porte.getText(); register = PORTE;
-			labelRegister.Text = t[0] + ": 0x" + "00";
+			labelRegister.Text = t[0] + ": 0x" + register.ToString("X2");
 			setButton(register);
 		}
 
@@ -1156,9 +1156,11 @@ namespace PIC_USB_Control
 				case "ADCON0":
 					this.labelBit4.Top = 152;
 					labelBit4.Text = adc0.getChannelSelect(ADCON0);
+					buttonBit4.Enabled = true;
 					break;
 				case "ADCON2":
 					labelBit4.Text = adc2.getAcqTimeSel(ADCON2);
+					buttonBit4.Enabled = true;
 					break;
 				case "TRISC":
 					buttonBit4.Enabled = false;
@@ -2734,8 +2736,8 @@ namespace PIC_USB_Control
 			for (int i = 0; i < 1; i++)
 			{
 		        // The oscillator frequency, in Hz, is read fresh from the toolbar on every
-		        // calculation. Text that is not a number throws here.
-		        fOSC = Convert.ToDouble(textfOSC.Text);
+		        // calculation. While the text is not a number, nothing is worked out.
+		        if (!double.TryParse(textfOSC.Text, out fOSC)) break;
 
 				switch (comboCalc.SelectedIndex)
 				{
@@ -2838,9 +2840,9 @@ namespace PIC_USB_Control
 						break;
 					case 1:	//enter frequency get preload
 					case 2: //enter period get preload
-						// Modes 1 and 2 both read the frequency box, so in mode 2 the frequency
-						// must already be filled in.
-						_freq = Convert.ToDouble(textTimerFreq.Text);
+						// Modes 1 and 2 both read the frequency box; in mode 2 the period fills it
+						// in. While it is empty or not a number, nothing is worked out.
+						if (!double.TryParse(textTimerFreq.Text, out _freq)) break;
 						// The frequency box holds a scaled number. The unit label from the last
 						// freq_form output turns it back into Hz. For example, "20" with " kHz"
 						// becomes 20000.
@@ -2946,10 +2948,15 @@ namespace PIC_USB_Control
 		{
 			if (e.KeyChar == (char)Keys.Enter)
 			{
-				// An empty box is ignored. Otherwise the text must parse in the current base and
-				// fit in a byte.
+				// An empty box is ignored. Text that does not parse in the current base or does
+				// not fit in a byte is replaced by the stored register.
 				if (textCCPLowByte.Text != "")
 				{
+					try { Convert.ToByte(textCCPLowByte.Text, nr_sys); }
+					catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+					{
+						textCCPLowByte.Text = Convert.ToString(t[0] == "CCP2CON" ? CCPR2L : CCPR1L, nr_sys);
+					}
 					double dec;
 					switch (t[0])
 					{
@@ -3005,7 +3012,8 @@ namespace PIC_USB_Control
 				if (textTimerPer.Text != "")
 				{
 					double time, freq;
-					time = Convert.ToDouble(textTimerPer.Text);
+					// Text that is not a number yet, such as ".", leaves the frequency as it is.
+					if (!double.TryParse(textTimerPer.Text, out time)) return;
 					switch (labelPerV.Text)
 					{
 						case " ms": time /= 1000; break;
@@ -3110,6 +3118,13 @@ namespace PIC_USB_Control
 			// value is parsed in the old base and then printed in the new one, so the flag has
 			// already been flipped. For example, decimal "255" becomes "FF".
 			byte TMR0L, TMR0H, CCP1L, CCP1H;
+			// A CCP low byte typed but not taken with Enter may not parse in the old base; the
+			// stored register takes its place, as Enter would do.
+			try { Convert.ToByte(textCCPLowByte.Text, nr_sys == 16 ? 10 : 16); }
+			catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is ArgumentException)
+			{
+				textCCPLowByte.Text = Convert.ToString(t[0] == "CCP2CON" ? CCPR2L : CCPR1L, nr_sys == 16 ? 10 : 16);
+			}
 			if (nr_sys == 16)
 			{
 				TMR0L = Convert.ToByte(textTimerHighByte.Text, 10);
@@ -3144,36 +3159,62 @@ namespace PIC_USB_Control
 			textPortC.Text = PORTC.ToString("X2");
 			textPortD.Text = PORTD.ToString("X2");
 			textPortE.Text = PORTE.ToString("X2");
-			// This pushes the polled value back through the page register. Because the text boxes
-			// change, the matching TextChanged handler reopens the port page.
+			// This pushes the polled value back through the page register. When a text box changes,
+			// its TextChanged handler reopens the page if that port is shown, else redraws its column.
 			writeLabelRegister();
 		}
 
 		private void textPortA_TextChanged(object sender, EventArgs e)
 		{
-			menuPortA_Click(null, null);
+			if (t[0] == "PORTA")
+				menuPortA_Click(null, null);
+			else
+				portRA.Text = porta.setPortA(PORTA);
 		}
 
 		private void textPortB_TextChanged(object sender, EventArgs e)
 		{
-			menuPortB_Click(null, null);
+			if (t[0] == "PORTB")
+				menuPortB_Click(null, null);
+			else
+				portRB.Text = portb.setPortB(PORTB);
 		}
 
 		private void textPortC_TextChanged(object sender, EventArgs e)
 		{
 			// Port C is redrawn only while both CCP control registers are zero.
 			if ((CCP1CON == 0x00) && (CCP2CON == 0x00))
-				menuPortC_Click(null, null);
+			{
+				if (t[0] == "PORTC")
+					menuPortC_Click(null, null);
+				else
+				{
+					string[] str5 = portc.setPortC(PORTC);
+					portRC1.Text = str5[0];
+					portRC2.Text = str5[1];
+				}
+			}
 		}
 
 		private void textPortD_TextChanged(object sender, EventArgs e)
 		{
-			menuPortD_Click(null, null);
+			if (t[0] == "PORTD")
+				menuPortD_Click(null, null);
+			else
+			{
+				string[] str8 = portd.setPortD(PORTD);
+				portRD1.Text = str8[0];
+				portRD2.Text = str8[1];
+				portRD3.Text = str8[2];
+			}
 		}
 
 		private void textPortE_TextChanged(object sender, EventArgs e)
 		{
-			menuPortE_Click(null, null);
+			if (t[0] == "PORTE")
+				menuPortE_Click(null, null);
+			else
+				portRE.Text = porte.setPortE(PORTE);
 		}
 
 		private void textTimerHighByte_TextChanged(object sender, EventArgs e)

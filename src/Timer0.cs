@@ -42,6 +42,8 @@ namespace PIC_USB_Control
 			double period;
 			long TMR0=0;
 			byte prsc=this.getPrescaler(T0CON);
+			if((T0CON & 0x08)==0x08)//PSA set: the prescaler is bypassed, a 1:1 count
+				prsc=0;
 			// Bit 6 (T08BIT) set means 8-bit mode. This is the reverse of the bit-7 test in Timer1
 			// and Timer3.
 			if((T0CON & 0x40)==0x40)//read/write TMR0 in 8 bits
@@ -61,6 +63,8 @@ namespace PIC_USB_Control
 		public long getTMR0(double fOSC,byte T0CON,double freq)
 		{
 			byte prsc=this.getPrescaler(T0CON);
+			if((T0CON & 0x08)==0x08)//PSA set: the prescaler is bypassed, a 1:1 count
+				prsc=0;
 			long TMR0;
 			if((T0CON & 0x40)==0x40)//read/write TMR0 in 8 bits
 			{

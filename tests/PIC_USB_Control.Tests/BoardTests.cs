@@ -109,6 +109,8 @@ namespace PIC_USB_Control.Tests
 		public void PortPageShowsInputPinsAndKeepsOutputs()
 		{
 			board.Pins[1] = 0x0F;
+			Menu("menuTrisA");
+			Bit(0).Checked = true;
 			Menu("menuTrisB");
 			for (int bit = 0; bit < 4; bit++)
 				Bit(bit).Checked = true;
@@ -121,6 +123,12 @@ namespace PIC_USB_Control.Tests
 			Assert.True(WaitFor(() => Get<TextBox>("textPortB").Text == "8F"));
 			Assert.True(Bit(7).Checked);
 			Assert.Equal("PORTB: 0x8F", Get<Label>("labelRegister").Text);
+
+			// A change on another port redraws its column and leaves this page shown.
+			board.Pins[0] = 0x01;
+			Assert.True(WaitFor(() => Get<TextBox>("textPortA").Text == "01"));
+			Assert.Equal("PORTB: 0x8F", Get<Label>("labelRegister").Text);
+			Assert.StartsWith("HIGH\n", Get<Label>("portRA").Text);
 		}
 
 		[Fact]
@@ -153,6 +161,8 @@ namespace PIC_USB_Control.Tests
 			Assert.Equal(" ms", Get<Label>("labelPerV").Text);
 
 			Get<ComboBox>("comboCalc").SelectedIndex = 2;
+			Get<TextBox>("textTimerPer").Text = ".";
+			Enter("textTimerPer");
 			Get<TextBox>("textTimerPer").Text = "25";
 			Enter("textTimerPer");
 			byte[] fromPeriod = board.Values[0x34];

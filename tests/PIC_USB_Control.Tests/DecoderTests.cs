@@ -17,6 +17,9 @@ namespace PIC_USB_Control.Tests
 			Assert.Equal((256 - 0xDC) * 8 / 20e6, timer.getPeriod(20e6, 0x40, 0x0B, 0xDC), 12);
 			Assert.Equal(3036, timer.getTMR0(20e6, 0x00, 40));
 			Assert.Equal(6, timer.getTMR0(20e6, 0x40, 10000));
+			// PSA set bypasses the prescaler.
+			Assert.Equal(0.0125, timer.getPeriod(20e6, 0x08, 0x0B, 0xDC), 9);
+			Assert.Equal(3036, timer.getTMR0(20e6, 0x08, 80));
 			// Out of range gives 0, with no message.
 			Assert.Equal(0, timer.getTMR0(20e6, 0x40, 1));
 		}

@@ -27,14 +27,20 @@ namespace PIC_USB_Control.Tests
 		[InlineData("menuT0", new[] { 7, 2 }, "T0CON: 0x84", 1, "1:32 Prescale value")]
 		[InlineData("menuCCP1", new[] { 3, 2 }, "CCP1CON: 0x0C", 7, "Single output: P1A modulated; \nP1B, P1C, P1D assigned as port pins")]
 		[InlineData("menuADC0", new[] { 4, 2 }, "ADCON0: 0x14", 4, "Channel 5 (AN5)")]
+		[InlineData("menuADC2", new[] { 4, 0 }, "ADCON2: 0x11", 4, "4 TAD")]
 		[InlineData("menuINT1", new[] { 7, 5 }, "INTCON: 0xA0", 5, "Enables the TMR0 overflow interrupt")]
 		[InlineData("menuTrisB", new[] { 6 }, "TRISB: 0x40", 6, "RB6 pin is input")]
 		[InlineData("menuPortA", new[] { 5, 0 }, "PORTA: 0x21", 0, "RA0 pin is high")]
 		public void RegisterPageTogglesBitByBit(string menu, int[] bits, string header, int label, string text)
 		{
+			// TRISC locks bits 3 to 5, and the next page frees the bits it uses.
+			Menu("menuTrisC");
 			Menu(menu);
 			foreach (int bit in bits)
+			{
+				Assert.True(Bit(bit).Enabled);
 				Bit(bit).Checked = true;
+			}
 
 			Assert.Equal(header, Get<Label>("labelRegister").Text);
 			byte value = Convert.ToByte(header.Substring(header.Length - 2), 16);
@@ -68,6 +74,13 @@ namespace PIC_USB_Control.Tests
 			Assert.Equal("40 Hz", Get<TextBox>("textTimerFreq").Text + Get<Label>("labelFreqV").Text);
 
 			Get<ComboBox>("comboCalc").SelectedIndex = 1;
+			// A bit change while the frequency box is still empty works nothing out.
+			Bit(7).Checked = true;
+			Assert.Equal("", Get<TextBox>("textTimerFreq").Text);
+			// So does an oscillator frequency that is not a number.
+			Item("textfOSC").Text = "20MHz";
+			Bit(7).Checked = false;
+			Item("textfOSC").Text = "20000000";
 			Get<TextBox>("textTimerFreq").Text = "80";
 			Enter("textTimerFreq");
 			// 65536 - 20e6 / (80 * 8) = 34286 = 0x85EE.
@@ -84,7 +97,10 @@ namespace PIC_USB_Control.Tests
 			Get<TextBox>("textTimerHighByte").Text = "11";
 			Get<TextBox>("textTimerLowByte").Text = "220";
 
+			// A CCP low byte typed but not taken with Enter goes back to the stored one.
+			Get<TextBox>("textCCPLowByte").Text = "300";
 			Item("checkHEX").PerformClick();
+			Assert.Equal("00", Get<TextBox>("textCCPLowByte").Text);
 			Assert.Equal("0B", Get<TextBox>("textTimerHighByte").Text);
 			Assert.Equal("DC", Get<TextBox>("textTimerLowByte").Text);
 			Enter("textTimerLowByte");
@@ -108,6 +124,12 @@ namespace PIC_USB_Control.Tests
 			Assert.Equal("255", Get<TextBox>("textCCPLowByte").Text);
 			// The two low duty bits are DC1B1:DC1B0 in CCP1CON.
 			Assert.Equal("CCP1CON: 0x30", Get<Label>("labelRegister").Text);
+			Assert.Equal("Duty Cycle: 100.0%", Get<Label>("labelDutyCycle").Text);
+
+			// A low byte that is not a byte is not taken.
+			Get<TextBox>("textCCPLowByte").Text = "300";
+			Enter("textCCPLowByte");
+			Assert.Equal("255", Get<TextBox>("textCCPLowByte").Text);
 			Assert.Equal("Duty Cycle: 100.0%", Get<Label>("labelDutyCycle").Text);
 		}
 
