@@ -3366,9 +3366,9 @@ namespace PIC_USB_Control
 			string[] unit = { " Hz", " kHz", " MHz" };
 			int j = 0;
 			// The value is divided by 1000 per step while it is 1000 or more. For example,
-			// 20000000 becomes "20 MHz". Only three units exist, so values of 1 GHz and above are
-			// out of range.
-			while (number >= 1000)
+			// 20000000 becomes "20 MHz". Only three units exist, so values of 1 GHz and above stay
+			// in MHz.
+			while (number >= 1000 && j < unit.Length - 1)
 			{
 				j++;
 				number /= 1000;

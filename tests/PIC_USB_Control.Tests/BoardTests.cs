@@ -174,6 +174,16 @@ namespace PIC_USB_Control.Tests
 			Assert.Equal(new byte[] { 0x0B, 0xDC }, board.Values[0x34]);
 			Assert.Equal(board.Values[0x34], fromPeriod);
 			Assert.Equal("25 ms", Get<TextBox>("textTimerPer").Text + Get<Label>("labelPerV").Text);
+
+			// On Timer2, PR2 = 0 gives 200 ns; a period of 0.5 ns is 2 GHz, past the last unit.
+			Get<ComboBox>("comboCalc").SelectedIndex = 0;
+			Menu("menuT2");
+			Get<ComboBox>("comboCalc").SelectedIndex = 2;
+			Get<TextBox>("textTimerPer").Text = "0.5";
+			Assert.Equal("2000 MHz", Get<TextBox>("textTimerFreq").Text + Get<Label>("labelFreqV").Text);
+			Get<TextBox>("textTimerPer").Text = "1000";
+			Enter("textTimerPer");
+			Assert.Equal(new byte[] { 0, 4 }, board.Values[0x36]);
 		}
 	}
 }
