@@ -2728,8 +2728,8 @@ namespace PIC_USB_Control
 		{
 			byte tmr_h, tmr_l, prescale;
 			double cal_time;
-			double time = 0.0; double _freq = 0.0; double minTime = 0.0, maxTime = 0.0, minFreq = 0.0, maxFreq = 0.0;
-			string[] _perMTMR, _intMTMR, _perOTMR, _freqTMR, _perMPTMR, _perOPTMR, _freqMTMR, _freqOTMR;
+			double time = 0.0; double freq = 0.0; double minTime = 0.0, maxTime = 0.0, minFreq = 0.0, maxFreq = 0.0;
+			string[] periodText, intervalText, freqText, minPeriodText, maxPeriodText, maxFreqText, minFreqText;
 
 
 			// The loop runs exactly once.
@@ -2794,9 +2794,9 @@ namespace PIC_USB_Control
 								minTime = timer2.getPeriod(fOSC, T2CON, 0xFF);
 								// The Timer2 period is also shown as the PWM period and frequency,
 								// to 10 decimals, in the CCP group.
-								double T2preload = time; double T2f = 1 / T2preload;
-								textCCPPer.Text = T2preload.ToString("F10");	//ccp period
-								textCCPFreq.Text = T2f.ToString("F10"); //ccp frequency
+								double T2period = time; double T2freq = 1 / T2period;
+								textCCPPer.Text = T2period.ToString("F10");	//ccp period
+								textCCPFreq.Text = T2freq.ToString("F10"); //ccp frequency
 								PR2 = tmr_l;
 								commands.setTimerPreload(0x36, tmr_h, tmr_l);
 								break;
@@ -2816,47 +2816,47 @@ namespace PIC_USB_Control
 								break;
 						}
 
-						_freq = 1 / time;
-						_perMTMR = period_form(time);
-						textTimerPer.Text = _perMTMR[0];
-						labelPerV.Text = _perMTMR[1];
-						_intMTMR = period_form(cal_time);
-						textTimerInt.Text = _intMTMR[0];
-						labelIntV.Text = _intMTMR[1];
-						_freqTMR = freq_form(_freq);
-						textTimerFreq.Text = _freqTMR[0];
-						labelFreqV.Text = _freqTMR[1];
+						freq = 1 / time;
+						periodText = period_form(time);
+						textTimerPer.Text = periodText[0];
+						labelPerV.Text = periodText[1];
+						intervalText = period_form(cal_time);
+						textTimerInt.Text = intervalText[0];
+						labelIntV.Text = intervalText[1];
+						freqText = freq_form(freq);
+						textTimerFreq.Text = freqText[0];
+						labelFreqV.Text = freqText[1];
 
 						// minFreq comes from minTime, so the frequency range is printed from the
 						// minTime end to the maxTime end.
 						minFreq = 1 / minTime;
 						maxFreq = 1 / maxTime;
-						_perMPTMR = period_form(minTime);
-						_perOPTMR = period_form(maxTime);
-						labelPerRange.Text = _perMPTMR[0] + _perMPTMR[1] + " - " + _perOPTMR[0] + _perOPTMR[1];
-						_freqOTMR = freq_form(minFreq);
-						_freqMTMR = freq_form(maxFreq);
-						labelFreqRange.Text = _freqOTMR[0] + _freqOTMR[1] + " - " + _freqMTMR[0] + _freqMTMR[1];
+						minPeriodText = period_form(minTime);
+						maxPeriodText = period_form(maxTime);
+						labelPerRange.Text = minPeriodText[0] + minPeriodText[1] + " - " + maxPeriodText[0] + maxPeriodText[1];
+						minFreqText = freq_form(minFreq);
+						maxFreqText = freq_form(maxFreq);
+						labelFreqRange.Text = minFreqText[0] + minFreqText[1] + " - " + maxFreqText[0] + maxFreqText[1];
 						break;
 					case 1:	//enter frequency get preload
 					case 2: //enter period get preload
 						// Modes 1 and 2 both read the frequency box; in mode 2 the period fills it
 						// in. While it is empty or not a number, nothing is worked out.
-						if (!double.TryParse(textTimerFreq.Text, out _freq)) break;
+						if (!double.TryParse(textTimerFreq.Text, out freq)) break;
 						// The frequency box holds a scaled number. The unit label from the last
 						// freq_form output turns it back into Hz. For example, "20" with " kHz"
 						// becomes 20000.
 						switch (labelFreqV.Text)
 						{
-							case " kHz": _freq *= 1000; break;
-							case " MHz": _freq *= 1000000; break;
-							case " GHz": _freq *= 1000000000; break;
+							case " kHz": freq *= 1000; break;
+							case " MHz": freq *= 1000000; break;
+							case " GHz": freq *= 1000000000; break;
 							default: break;
 						}
 						switch (t[0])
 						{
 							case "T0CON":
-								TMR0 = timer0.getTMR0(fOSC, T0CON, _freq);
+								TMR0 = timer0.getTMR0(fOSC, T0CON, freq);
 								// The calculated 16-bit preload is split for sending and display.
 								// For example, 3036 gives 0x0B and 0xDC.
 								tmr_h = Convert.ToByte(TMR0 >> 8);
@@ -2868,7 +2868,7 @@ namespace PIC_USB_Control
 								minTime = timer0.getPeriod(fOSC, T0CON, 0x00, 0x00);
 								break;
 							case "T1CON":
-								TMR1 = timer1.getTMR1(fOSC, T1CON, _freq);
+								TMR1 = timer1.getTMR1(fOSC, T1CON, freq);
 								tmr_h = Convert.ToByte(TMR1 >> 8);
 								tmr_l = Convert.ToByte(TMR1 & 0b11111111);
 								commands.setTimerPreload(0x35, tmr_h, tmr_l);
@@ -2878,7 +2878,7 @@ namespace PIC_USB_Control
 								minTime = timer1.getPeriod(fOSC, T1CON, 0x00, 0x00);
 								break;
 							case "T2CON":
-								PR2 = timer2.getPR2(fOSC, T2CON, _freq);
+								PR2 = timer2.getPR2(fOSC, T2CON, freq);
 								tmr_h = 0x00;
 								tmr_l = PR2;
 								commands.setTimerPreload(0x36, tmr_h, tmr_l);
@@ -2886,13 +2886,13 @@ namespace PIC_USB_Control
 								cal_time = time * timer2.getPostscaler(T2CON);
 								maxTime = timer2.getPeriod(fOSC, T2CON, 0x00);
 								minTime = timer2.getPeriod(fOSC, T2CON, 0xFF);
-								double T2preload = time; double T2f = 1 / T2preload;
-								textCCPPer.Text = T2preload.ToString("F10");	//ccp period
-								textCCPFreq.Text = T2f.ToString("F10"); //ccp frequency
+								double T2period = time; double T2freq = 1 / T2period;
+								textCCPPer.Text = T2period.ToString("F10");	//ccp period
+								textCCPFreq.Text = T2freq.ToString("F10"); //ccp frequency
 
 								break;
 							case "T3CON":
-								TMR3 = timer3.getTMR3(fOSC, T3CON, _freq);
+								TMR3 = timer3.getTMR3(fOSC, T3CON, freq);
 								tmr_h = Convert.ToByte(TMR3 >> 8);
 								tmr_l = Convert.ToByte(TMR3 & 0b11111111);
 								commands.setTimerPreload(0x37, tmr_h, tmr_l);
@@ -2918,25 +2918,25 @@ namespace PIC_USB_Control
 							textTimerHighByte.Text = tmr_h.ToString("D3");
 							textTimerLowByte.Text = tmr_l.ToString("D3");
 						}
-						_freq = 1 / time;
-						_perMTMR = period_form(time);
-						textTimerPer.Text = _perMTMR[0];
-						labelPerV.Text = _perMTMR[1];
-						_intMTMR = period_form(cal_time);
-						textTimerInt.Text = _intMTMR[0];
-						labelIntV.Text = _intMTMR[1];
-						_freqTMR = freq_form(_freq);
-						textTimerFreq.Text = _freqTMR[0];
-						labelFreqV.Text = _freqTMR[1];
+						freq = 1 / time;
+						periodText = period_form(time);
+						textTimerPer.Text = periodText[0];
+						labelPerV.Text = periodText[1];
+						intervalText = period_form(cal_time);
+						textTimerInt.Text = intervalText[0];
+						labelIntV.Text = intervalText[1];
+						freqText = freq_form(freq);
+						textTimerFreq.Text = freqText[0];
+						labelFreqV.Text = freqText[1];
 
 						minFreq = 1 / minTime;
 						maxFreq = 1 / maxTime;
-						_perMPTMR = period_form(minTime);
-						_perOPTMR = period_form(maxTime);
-						labelPerRange.Text = _perMPTMR[0] + _perMPTMR[1] + " - " + _perOPTMR[0] + _perOPTMR[1];
-						_freqOTMR = freq_form(minFreq);
-						_freqMTMR = freq_form(maxFreq);
-						labelFreqRange.Text = _freqOTMR[0] + _freqOTMR[1] + " - " + _freqMTMR[0] + _freqMTMR[1];
+						minPeriodText = period_form(minTime);
+						maxPeriodText = period_form(maxTime);
+						labelPerRange.Text = minPeriodText[0] + minPeriodText[1] + " - " + maxPeriodText[0] + maxPeriodText[1];
+						minFreqText = freq_form(minFreq);
+						maxFreqText = freq_form(maxFreq);
+						labelFreqRange.Text = minFreqText[0] + minFreqText[1] + " - " + maxFreqText[0] + maxFreqText[1];
 						break;
 					default:
 						break;
@@ -3025,9 +3025,9 @@ namespace PIC_USB_Control
 					{
 						freq = 1 / time;
 						// The frequency box and its unit are what buttonCalc_Click reads in this mode.
-						string[] _freqTMR = freq_form(freq);
-						textTimerFreq.Text = _freqTMR[0];
-						labelFreqV.Text = _freqTMR[1];
+						string[] freqText = freq_form(freq);
+						textTimerFreq.Text = freqText[0];
+						labelFreqV.Text = freqText[1];
 					}
 				}
 			}
