@@ -2726,7 +2726,7 @@ namespace PIC_USB_Control
 
 		private void buttonCalc_Click(object sender, EventArgs e)
 		{
-			byte tmr_h, tmr_l, prescale;
+			byte tmr_h, tmr_l;
 			double cal_time;
 			double time = 0.0; double freq = 0.0; double minTime = 0.0, maxTime = 0.0, minFreq = 0.0, maxFreq = 0.0;
 			string[] periodText, intervalText, freqText, minPeriodText, maxPeriodText, maxFreqText, minFreqText;
@@ -2761,7 +2761,6 @@ namespace PIC_USB_Control
 						switch (t[0])
 						{
 							case "T0CON":
-								prescale = timer0.getPrescaler(T0CON);
 								time = timer0.getPeriod(fOSC, T0CON, tmr_h, tmr_l);
 								cal_time = time;
 								// The preload is high byte times 256 plus low byte. For example,
@@ -2772,7 +2771,6 @@ namespace PIC_USB_Control
 								minTime = timer0.getPeriod(fOSC, T0CON, 0x00, 0x00);
 								break;
 							case "T1CON":
-								prescale = timer1.getPrescaler(T1CON);
 								time = timer1.getPeriod(fOSC, T1CON, tmr_h, tmr_l);
 								cal_time = time;
 								TMR1 = (tmr_h << 8) + tmr_l;
@@ -2781,7 +2779,6 @@ namespace PIC_USB_Control
 								minTime = timer1.getPeriod(fOSC, T1CON, 0x00, 0x00);
 								break;
 							case "T2CON":
-								prescale = timer2.getPrescaler(T2CON);
 								time = timer2.getPeriod(fOSC, T2CON, tmr_l);
 								// The Timer2 interrupt interval is one PR2 period times the
 								// postscaler. For example, a 0.2 ms period with a 1:4 postscaler
@@ -2801,7 +2798,6 @@ namespace PIC_USB_Control
 								commands.setTimerPreload(0x36, tmr_h, tmr_l);
 								break;
 							case "T3CON":
-								prescale = timer3.getPrescaler(T3CON);
 								time = timer3.getPeriod(fOSC, T3CON, tmr_h, tmr_l);
 								cal_time = time;
 								TMR3 = (tmr_h << 8) + tmr_l;
