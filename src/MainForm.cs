@@ -2053,12 +2053,7 @@ namespace PIC_USB_Control
 
 			writeLabelRegister();
 
-			// The array sizes match the label groups. Port C has two labels, and port D has three.
-			string[] str2, str3, str5, str8;
-			str2 = new string[2];
-			str3 = new string[3];
-			str5 = new string[2];
-			str8 = new string[3];
+			string[] trisCLines, trisDLines, portCLines, portDLines;
 
 				switch (t[0])
 				{
@@ -2069,29 +2064,29 @@ namespace PIC_USB_Control
 						trisRB.Text = trisb.setTrisB(TRISB);
 						break;
 					case "TRISC":
-						str2 = trisc.setTrisC(TRISC);
-						trisRC1.Text = str2[0];
-						trisRC2.Text = str2[1];
+						trisCLines = trisc.setTrisC(TRISC);
+						trisRC1.Text = trisCLines[0];
+						trisRC2.Text = trisCLines[1];
 						break;
 					case "TRISD":
-						str3 = trisd.setTrisD(TRISD);
-						trisRD1.Text = str3[0];
-						trisRD2.Text = str3[1];
-						trisRD3.Text = str3[2];
+						trisDLines = trisd.setTrisD(TRISD);
+						trisRD1.Text = trisDLines[0];
+						trisRD2.Text = trisDLines[1];
+						trisRD3.Text = trisDLines[2];
 						break;
 					case "PORTB":
 						portRB.Text = portb.setPortB(PORTB);
 						break;
 					case "PORTC":
-						str5 = portc.setPortC(PORTC);
-						portRC1.Text = str5[0];
-						portRC2.Text = str5[1];
+						portCLines = portc.setPortC(PORTC);
+						portRC1.Text = portCLines[0];
+						portRC2.Text = portCLines[1];
 						break;
 					case "PORTD":
-						str8 = portd.setPortD(PORTD);
-						portRD1.Text = str8[0];
-						portRD2.Text = str8[1];
-						portRD3.Text = str8[2];
+						portDLines = portd.setPortD(PORTD);
+						portRD1.Text = portDLines[0];
+						portRD2.Text = portDLines[1];
+						portRD3.Text = portDLines[2];
 						break;
 				}
 
@@ -2114,11 +2109,7 @@ namespace PIC_USB_Control
 
 			writeLabelRegister();
 
-			string[] str2, str3, str5, str8;
-			str2 = new string[2];
-			str3 = new string[3];
-			str5 = new string[2];
-			str8 = new string[3];
+			string[] trisCLines, trisDLines, portCLines, portDLines;
 
 			switch (t[0])
 			{
@@ -2138,29 +2129,29 @@ namespace PIC_USB_Control
 					trisRB.Text = trisb.setTrisB(TRISB);
 					break;
 				case "TRISC":
-					str2 = trisc.setTrisC(TRISC);
-					trisRC1.Text = str2[0];
-					trisRC2.Text = str2[1];
+					trisCLines = trisc.setTrisC(TRISC);
+					trisRC1.Text = trisCLines[0];
+					trisRC2.Text = trisCLines[1];
 					break;
 				case "TRISD":
-					str3 = trisd.setTrisD(TRISD);
-					trisRD1.Text = str3[0];
-					trisRD2.Text = str3[1];
-					trisRD3.Text = str3[2];
+					trisDLines = trisd.setTrisD(TRISD);
+					trisRD1.Text = trisDLines[0];
+					trisRD2.Text = trisDLines[1];
+					trisRD3.Text = trisDLines[2];
 					break;
 				case "PORTB":
 					portRB.Text = portb.setPortB(PORTB);
 					break;
 				case "PORTC":
-					str5 = portc.setPortC(PORTC);
-					portRC1.Text = str5[0];
-					portRC2.Text = str5[1];
+					portCLines = portc.setPortC(PORTC);
+					portRC1.Text = portCLines[0];
+					portRC2.Text = portCLines[1];
 					break;
 				case "PORTD":
-					str8 = portd.setPortD(PORTD);
-					portRD1.Text = str8[0];
-					portRD2.Text = str8[1];
-					portRD3.Text = str8[2];
+					portDLines = portd.setPortD(PORTD);
+					portRD1.Text = portDLines[0];
+					portRD2.Text = portDLines[1];
+					portRD3.Text = portDLines[2];
 					break;
 			}
 
@@ -2184,11 +2175,7 @@ namespace PIC_USB_Control
 
 			writeLabelRegister();
 
-			string[] str2, str3, str5, str8;
-			str2 = new string[2];
-			str3 = new string[3];
-			str5 = new string[2];
-			str8 = new string[3];
+			string[] trisCLines, trisDLines, portCLines, portDLines;
 
 			switch (t[0])
 			{
@@ -2224,15 +2211,15 @@ namespace PIC_USB_Control
 					trisRB.Text = trisb.setTrisB(TRISB);
 					break;
 				case "TRISC":
-					str2 = trisc.setTrisC(TRISC);
-					trisRC1.Text = str2[0];
-					trisRC2.Text = str2[1];
+					trisCLines = trisc.setTrisC(TRISC);
+					trisRC1.Text = trisCLines[0];
+					trisRC2.Text = trisCLines[1];
 					break;
 				case "TRISD":
-					str3 = trisd.setTrisD(TRISD);
-					trisRD1.Text = str3[0];
-					trisRD2.Text = str3[1];
-					trisRD3.Text = str3[2];
+					trisDLines = trisd.setTrisD(TRISD);
+					trisRD1.Text = trisDLines[0];
+					trisRD2.Text = trisDLines[1];
+					trisRD3.Text = trisDLines[2];
 					break;
 				case "PORTA":
 					portRA.Text = porta.setPortA(PORTA);
@@ -2241,15 +2228,15 @@ namespace PIC_USB_Control
 					portRB.Text = portb.setPortB(PORTB);
 					break;
 				case "PORTC":
-					str5 = portc.setPortC(PORTC);
-					portRC1.Text = str5[0];
-					portRC2.Text = str5[1];
+					portCLines = portc.setPortC(PORTC);
+					portRC1.Text = portCLines[0];
+					portRC2.Text = portCLines[1];
 					break;
 				case "PORTD":
-					str8 = portd.setPortD(PORTD);
-					portRD1.Text = str8[0];
-					portRD2.Text = str8[1];
-					portRD3.Text = str8[2];
+					portDLines = portd.setPortD(PORTD);
+					portRD1.Text = portDLines[0];
+					portRD2.Text = portDLines[1];
+					portRD3.Text = portDLines[2];
 					break;
 			}
 
@@ -2272,11 +2259,7 @@ namespace PIC_USB_Control
 
 			writeLabelRegister();
 
-			string[] str2, str3, str5, str8;
-			str2 = new string[2];
-			str3 = new string[3];
-			str5 = new string[2];
-			str8 = new string[3];
+			string[] trisCLines, trisDLines, portCLines, portDLines;
 
 			switch (t[0])
 			{
@@ -2310,15 +2293,15 @@ namespace PIC_USB_Control
 					trisRB.Text = trisb.setTrisB(TRISB);
 					break;
 				case "TRISC":
-					str2 = trisc.setTrisC(TRISC);
-					trisRC1.Text = str2[0];
-					trisRC2.Text = str2[1];
+					trisCLines = trisc.setTrisC(TRISC);
+					trisRC1.Text = trisCLines[0];
+					trisRC2.Text = trisCLines[1];
 					break;
 				case "TRISD":
-					str3 = trisd.setTrisD(TRISD);
-					trisRD1.Text = str3[0];
-					trisRD2.Text = str3[1];
-					trisRD3.Text = str3[2];
+					trisDLines = trisd.setTrisD(TRISD);
+					trisRD1.Text = trisDLines[0];
+					trisRD2.Text = trisDLines[1];
+					trisRD3.Text = trisDLines[2];
 					break;
 				case "PORTA":
 					portRA.Text = porta.setPortA(PORTA);
@@ -2327,15 +2310,15 @@ namespace PIC_USB_Control
 					portRB.Text = portb.setPortB(PORTB);
 					break;
 				case "PORTC":
-					str5 = portc.setPortC(PORTC);
-					portRC1.Text = str5[0];
-					portRC2.Text = str5[1];
+					portCLines = portc.setPortC(PORTC);
+					portRC1.Text = portCLines[0];
+					portRC2.Text = portCLines[1];
 					break;
 				case "PORTD":
-					str8 = portd.setPortD(PORTD);
-					portRD1.Text = str8[0];
-					portRD2.Text = str8[1];
-					portRD3.Text = str8[2];
+					portDLines = portd.setPortD(PORTD);
+					portRD1.Text = portDLines[0];
+					portRD2.Text = portDLines[1];
+					portRD3.Text = portDLines[2];
 					break;
 			}
 
@@ -2358,11 +2341,7 @@ namespace PIC_USB_Control
 
 			writeLabelRegister();
 
-			string[] str2, str3, str5, str8;
-			str2 = new string[2];
-			str3 = new string[3];
-			str5 = new string[2];
-			str8 = new string[3];
+			string[] trisCLines, trisDLines, portCLines, portDLines;
 
 			switch (t[0])
 			{
@@ -2396,15 +2375,15 @@ namespace PIC_USB_Control
 					trisRB.Text = trisb.setTrisB(TRISB);
 					break;
 				case "TRISC":
-					str2 = trisc.setTrisC(TRISC);
-					trisRC1.Text = str2[0];
-					trisRC2.Text = str2[1];
+					trisCLines = trisc.setTrisC(TRISC);
+					trisRC1.Text = trisCLines[0];
+					trisRC2.Text = trisCLines[1];
 					break;
 				case "TRISD":
-					str3 = trisd.setTrisD(TRISD);
-					trisRD1.Text = str3[0];
-					trisRD2.Text = str3[1];
-					trisRD3.Text = str3[2];
+					trisDLines = trisd.setTrisD(TRISD);
+					trisRD1.Text = trisDLines[0];
+					trisRD2.Text = trisDLines[1];
+					trisRD3.Text = trisDLines[2];
 					break;
 				case "PORTA":
 					portRA.Text = porta.setPortA(PORTA);
@@ -2413,15 +2392,15 @@ namespace PIC_USB_Control
 					portRB.Text = portb.setPortB(PORTB);
 					break;
 				case "PORTC":
-					str5 = portc.setPortC(PORTC);
-					portRC1.Text = str5[0];
-					portRC2.Text = str5[1];
+					portCLines = portc.setPortC(PORTC);
+					portRC1.Text = portCLines[0];
+					portRC2.Text = portCLines[1];
 					break;
 				case "PORTD":
-					str8 = portd.setPortD(PORTD);
-					portRD1.Text = str8[0];
-					portRD2.Text = str8[1];
-					portRD3.Text = str8[2];
+					portDLines = portd.setPortD(PORTD);
+					portRD1.Text = portDLines[0];
+					portRD2.Text = portDLines[1];
+					portRD3.Text = portDLines[2];
 					break;
 			}
 
@@ -2444,11 +2423,7 @@ namespace PIC_USB_Control
 
 			writeLabelRegister();
 
-			string[] str2, str3, str5, str8;
-			str2 = new string[2];
-			str3 = new string[3];
-			str5 = new string[2];
-			str8 = new string[3];
+			string[] trisCLines, trisDLines, portCLines, portDLines;
 
 			switch (t[0])
 			{
@@ -2480,15 +2455,15 @@ namespace PIC_USB_Control
 					trisRB.Text = trisb.setTrisB(TRISB);
 					break;
 				case "TRISC":
-					str2 = trisc.setTrisC(TRISC);
-					trisRC1.Text = str2[0];
-					trisRC2.Text = str2[1];
+					trisCLines = trisc.setTrisC(TRISC);
+					trisRC1.Text = trisCLines[0];
+					trisRC2.Text = trisCLines[1];
 					break;
 				case "TRISD":
-					str3 = trisd.setTrisD(TRISD);
-					trisRD1.Text = str3[0];
-					trisRD2.Text = str3[1];
-					trisRD3.Text = str3[2];
+					trisDLines = trisd.setTrisD(TRISD);
+					trisRD1.Text = trisDLines[0];
+					trisRD2.Text = trisDLines[1];
+					trisRD3.Text = trisDLines[2];
 					break;
 				case "TRISE":
 					trisRE.Text = trise.setTrisE(TRISE);
@@ -2500,15 +2475,15 @@ namespace PIC_USB_Control
 					portRB.Text = portb.setPortB(PORTB);
 					break;
 				case "PORTC":
-					str5 = portc.setPortC(PORTC);
-					portRC1.Text = str5[0];
-					portRC2.Text = str5[1];
+					portCLines = portc.setPortC(PORTC);
+					portRC1.Text = portCLines[0];
+					portRC2.Text = portCLines[1];
 					break;
 				case "PORTD":
-					str8 = portd.setPortD(PORTD);
-					portRD1.Text = str8[0];
-					portRD2.Text = str8[1];
-					portRD3.Text = str8[2];
+					portDLines = portd.setPortD(PORTD);
+					portRD1.Text = portDLines[0];
+					portRD2.Text = portDLines[1];
+					portRD3.Text = portDLines[2];
 					break;
 				case "PORTE":
 					portRE.Text = porte.setPortE(PORTE);
@@ -2534,11 +2509,7 @@ namespace PIC_USB_Control
 
 			writeLabelRegister();
 
-			string[] str2, str3, str5, str8;
-			str2 = new string[2];
-			str3 = new string[3];
-			str5 = new string[2];
-			str8 = new string[3];
+			string[] trisCLines, trisDLines, portCLines, portDLines;
 
 			switch (t[0])
 			{
@@ -2567,15 +2538,15 @@ namespace PIC_USB_Control
 					trisRB.Text = trisb.setTrisB(TRISB);
 					break;
 				case "TRISC":
-					str2 = trisc.setTrisC(TRISC);
-					trisRC1.Text = str2[0];
-					trisRC2.Text = str2[1];
+					trisCLines = trisc.setTrisC(TRISC);
+					trisRC1.Text = trisCLines[0];
+					trisRC2.Text = trisCLines[1];
 					break;
 				case "TRISD":
-					str3 = trisd.setTrisD(TRISD);
-					trisRD1.Text = str3[0];
-					trisRD2.Text = str3[1];
-					trisRD3.Text = str3[2];
+					trisDLines = trisd.setTrisD(TRISD);
+					trisRD1.Text = trisDLines[0];
+					trisRD2.Text = trisDLines[1];
+					trisRD3.Text = trisDLines[2];
 					break;
 				case "TRISE":
 					trisRE.Text = trise.setTrisE(TRISE);
@@ -2587,15 +2558,15 @@ namespace PIC_USB_Control
 					portRB.Text = portb.setPortB(PORTB);
 					break;
 				case "PORTC":
-					str5 = portc.setPortC(PORTC);
-					portRC1.Text = str5[0];
-					portRC2.Text = str5[1];
+					portCLines = portc.setPortC(PORTC);
+					portRC1.Text = portCLines[0];
+					portRC2.Text = portCLines[1];
 					break;
 				case "PORTD":
-					str8 = portd.setPortD(PORTD);
-					portRD1.Text = str8[0];
-					portRD2.Text = str8[1];
-					portRD3.Text = str8[2];
+					portDLines = portd.setPortD(PORTD);
+					portRD1.Text = portDLines[0];
+					portRD2.Text = portDLines[1];
+					portRD3.Text = portDLines[2];
 					break;
 				case "PORTE":
 					portRE.Text = porte.setPortE(PORTE);
@@ -2622,11 +2593,7 @@ namespace PIC_USB_Control
 
 			writeLabelRegister();
 
-			string[] str2, str3, str5, str8;
-			str2 = new string[2];
-			str3 = new string[3];
-			str5 = new string[2];
-			str8 = new string[3];
+			string[] trisCLines, trisDLines, portCLines, portDLines;
 
 			switch (t[0])
 			{
@@ -2655,15 +2622,15 @@ namespace PIC_USB_Control
 					trisRB.Text = trisb.setTrisB(TRISB);
 					break;
 				case "TRISC":
-					str2 = trisc.setTrisC(TRISC);
-					trisRC1.Text = str2[0];
-					trisRC2.Text = str2[1];
+					trisCLines = trisc.setTrisC(TRISC);
+					trisRC1.Text = trisCLines[0];
+					trisRC2.Text = trisCLines[1];
 					break;
 				case "TRISD":
-					str3 = trisd.setTrisD(TRISD);
-					trisRD1.Text = str3[0];
-					trisRD2.Text = str3[1];
-					trisRD3.Text = str3[2];
+					trisDLines = trisd.setTrisD(TRISD);
+					trisRD1.Text = trisDLines[0];
+					trisRD2.Text = trisDLines[1];
+					trisRD3.Text = trisDLines[2];
 					break;
 				case "TRISE":
 					trisRE.Text = trise.setTrisE(TRISE);
@@ -2675,15 +2642,15 @@ namespace PIC_USB_Control
 					portRB.Text = portb.setPortB(PORTB);
 					break;
 				case "PORTC":
-					str5 = portc.setPortC(PORTC);
-					portRC1.Text = str5[0];
-					portRC2.Text = str5[1];
+					portCLines = portc.setPortC(PORTC);
+					portRC1.Text = portCLines[0];
+					portRC2.Text = portCLines[1];
 					break;
 				case "PORTD":
-					str8 = portd.setPortD(PORTD);
-					portRD1.Text = str8[0];
-					portRD2.Text = str8[1];
-					portRD3.Text = str8[2];
+					portDLines = portd.setPortD(PORTD);
+					portRD1.Text = portDLines[0];
+					portRD2.Text = portDLines[1];
+					portRD3.Text = portDLines[2];
 					break;
 				case "PORTE":
 					portRE.Text = porte.setPortE(PORTE);
@@ -3185,9 +3152,9 @@ namespace PIC_USB_Control
 					menuPortC_Click(null, null);
 				else
 				{
-					string[] str5 = portc.setPortC(PORTC);
-					portRC1.Text = str5[0];
-					portRC2.Text = str5[1];
+					string[] portCLines = portc.setPortC(PORTC);
+					portRC1.Text = portCLines[0];
+					portRC2.Text = portCLines[1];
 				}
 			}
 		}
@@ -3198,10 +3165,10 @@ namespace PIC_USB_Control
 				menuPortD_Click(null, null);
 			else
 			{
-				string[] str8 = portd.setPortD(PORTD);
-				portRD1.Text = str8[0];
-				portRD2.Text = str8[1];
-				portRD3.Text = str8[2];
+				string[] portDLines = portd.setPortD(PORTD);
+				portRD1.Text = portDLines[0];
+				portRD2.Text = portDLines[1];
+				portRD3.Text = portDLines[2];
 			}
 		}
 
