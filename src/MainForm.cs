@@ -3077,10 +3077,9 @@ namespace PIC_USB_Control
 			else
 				nr_sys = 10;
 
-			// The names here do not match the fields, but the high box maps to the high box. Each
-			// value is parsed in the old base and then printed in the new one, so the flag has
+			// Each value is parsed in the old base and then printed in the new one, so the flag has
 			// already been flipped. For example, decimal "255" becomes "FF".
-			byte TMR0L, TMR0H, CCP1L, CCP1H;
+			byte tmr_h, tmr_l, ccp_h, ccp_l;
 			// A CCP low byte typed but not taken with Enter may not parse in the old base; the
 			// stored register takes its place, as Enter would do.
 			try { Convert.ToByte(textCCPLowByte.Text, nr_sys == 16 ? 10 : 16); }
@@ -3090,25 +3089,25 @@ namespace PIC_USB_Control
 			}
 			if (nr_sys == 16)
 			{
-				TMR0L = Convert.ToByte(textTimerHighByte.Text, 10);
-				TMR0H = Convert.ToByte(textTimerLowByte.Text, 10);
-				CCP1H = Convert.ToByte(textCCPHighByte.Text, 10);
-				CCP1L = Convert.ToByte(textCCPLowByte.Text, 10);
-				textTimerHighByte.Text = TMR0L.ToString("X2");
-				textTimerLowByte.Text = TMR0H.ToString("X2");
-				textCCPHighByte.Text = CCP1H.ToString("X2");
-				textCCPLowByte.Text = CCP1L.ToString("X2");
+				tmr_h = Convert.ToByte(textTimerHighByte.Text, 10);
+				tmr_l = Convert.ToByte(textTimerLowByte.Text, 10);
+				ccp_h = Convert.ToByte(textCCPHighByte.Text, 10);
+				ccp_l = Convert.ToByte(textCCPLowByte.Text, 10);
+				textTimerHighByte.Text = tmr_h.ToString("X2");
+				textTimerLowByte.Text = tmr_l.ToString("X2");
+				textCCPHighByte.Text = ccp_h.ToString("X2");
+				textCCPLowByte.Text = ccp_l.ToString("X2");
 			}
 			else
 			{
-				TMR0L = Convert.ToByte(textTimerHighByte.Text, 16);
-				TMR0H = Convert.ToByte(textTimerLowByte.Text, 16);
-				CCP1H = Convert.ToByte(textCCPHighByte.Text, 16);
-				CCP1L = Convert.ToByte(textCCPLowByte.Text, 16);
-				textTimerHighByte.Text = TMR0L.ToString("D3");
-				textTimerLowByte.Text = TMR0H.ToString("D3");
-				textCCPHighByte.Text = CCP1H.ToString("D3");
-				textCCPLowByte.Text = CCP1L.ToString("D3");
+				tmr_h = Convert.ToByte(textTimerHighByte.Text, 16);
+				tmr_l = Convert.ToByte(textTimerLowByte.Text, 16);
+				ccp_h = Convert.ToByte(textCCPHighByte.Text, 16);
+				ccp_l = Convert.ToByte(textCCPLowByte.Text, 16);
+				textTimerHighByte.Text = tmr_h.ToString("D3");
+				textTimerLowByte.Text = tmr_l.ToString("D3");
+				textCCPHighByte.Text = ccp_h.ToString("D3");
+				textCCPLowByte.Text = ccp_l.ToString("D3");
 			}
 		}
 
