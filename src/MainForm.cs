@@ -2999,30 +2999,30 @@ namespace PIC_USB_Control
 		private void scrollDutyCycle_ValueChanged(object sender, EventArgs e)
 		{
 			int value = scrollDutyCycle.Value;
-			byte bit4set, bit4clear, bit5set, bit5clear;
+			byte bit4, bit5;
 
 			// The 10-bit duty value is split up. Bits 0 and 1 go to register bits 4 and 5 by
 			// checking those buttons, which also sends CCPxCON. Bits 2..9 go to CCPRxL. For
 			// example, 1023 gives CCPRxL 255 with both buttons checked.
 			if ((value & 0b00000001) == 0b00000001)
 			{
-				bit4set = bit4clear = 1;
+				bit4 = 1;
 				buttonBit4.Checked = true;
 			}
 			else
 			{
-				bit4set = bit4clear = 0;
+				bit4 = 0;
 				buttonBit4.Checked = false;
 			}
 
 			if ((value & 0b00000010) == 0b00000010)
 			{
-				bit5set = bit5clear = 1;
+				bit5 = 1;
 				buttonBit5.Checked = true;
 			}
 			else
 			{
-				bit5set = bit5clear = 0;
+				bit5 = 0;
 				buttonBit5.Checked = false;
 			}
 
@@ -3033,12 +3033,12 @@ namespace PIC_USB_Control
 					textCCPLowByte.Text = Convert.ToString(CCPR1L, nr_sys);
 					// The command codes are 0x43 for CCP1 and 0x44 for CCP2. The high bit (bit 5)
 					// is passed before bit 4.
-					commands.setDutyCycle(0x43, CCPR1L, bit5set, bit4set);
+					commands.setDutyCycle(0x43, CCPR1L, bit5, bit4);
 					break;
 				case "CCP2CON":
 					CCPR2L = Convert.ToByte(value >> 2);
 					textCCPLowByte.Text = Convert.ToString(CCPR2L, nr_sys);
-					commands.setDutyCycle(0x44, CCPR2L, bit5clear, bit4clear);
+					commands.setDutyCycle(0x44, CCPR2L, bit5, bit4);
 					break;
 			}
 
