@@ -54,7 +54,6 @@ namespace PIC_USB_Control
 
 		public MainForm()
 		{
-			Version osversion = Environment.OSVersion.Version;
 			InitializeComponent();
 			// Mono lays the toolbar text box out at its hosted box's width, which is still 0 when the
 			// strip is first laid out, so the designer's width of 100 is kept as a minimum.
@@ -78,7 +77,7 @@ namespace PIC_USB_Control
 			{
 				// Passing "min" or "minimize" on the command line starts the program hidden in the
 				// tray. The hide is posted, since the form is made visible after Load returns.
-				if ((element.ToString() == "minimize") || (element.ToString() == "min"))
+				if ((element == "minimize") || (element == "min"))
 				{
 					BeginInvoke(new EventHandler(HideWindowButton_Click), null, null);
 				}
@@ -2163,8 +2162,7 @@ namespace PIC_USB_Control
 		{
 			if (buttonBit5.Checked)
 			{
-				// 0b0100000 is 0x20, bit 5, the same mask 0b00100000 written with seven digits.
-				register |= 0b0100000;
+				register |= 0b00100000;
 				labelBit5.Text = t[11];
 			}
 			else
@@ -3058,7 +3056,7 @@ namespace PIC_USB_Control
 			{
 				buffer = commands.getADC();
 				adc_h = buffer[1]; adc_l = buffer[2];
-				adc_raw += (long)((adc_h << 8) | (adc_l));
+				adc_raw += (adc_h << 8) | adc_l;
 			}
 			adcdata = adc_raw >> 5;
 			
